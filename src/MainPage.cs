@@ -127,11 +127,8 @@ namespace DWL5500XY_Calibrations_Program
 
                     //Indicates that port is ready for action.
                     COMPortStatus.Text = "Status: Serial Port is ready";
-                    
-                }
-                else
-                {
-                    // Once the port is open, pressing Open again only locks the port list.
+
+                    // The port list is locked once the port is open: its name cannot change now.
                     comboBox_COMPort_List.Enabled = false;
                 }
             }
