@@ -121,7 +121,8 @@ namespace DWL5500XY_Calibrations_Program
                     ComPort_RS232.StopBits = StopBits.One;
                     ComPort_RS232.Handshake = Handshake.None;
 
-                    //Add action on data received.
+                    //Add action on data received, once: one left by a failed Open is taken off first.
+                    ComPort_RS232.DataReceived -= new SerialDataReceivedEventHandler(sp_DataReceived);
                     ComPort_RS232.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);
                     ComPort_RS232.Open();
 
@@ -143,13 +144,14 @@ namespace DWL5500XY_Calibrations_Program
         void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             //Await data transfer and readto inbuffer aray.
-            ComPort_RS232.Read(inbuffer, 0, inbuffer.Length);
+            for (int n = 0; n < inbuffer.Length; )
+                n += ComPort_RS232.Read(inbuffer, n, inbuffer.Length - n);
             // The read runs on the serial port's thread. The labels must be updated on the UI
-            // thread, so the work is posted there with BeginInvoke.
+            // thread, so a copy of the frame is posted there with BeginInvoke.
             MainPage.SetTextDeleg d = new MainPage.SetTextDeleg(si_DataReceived);
             this.BeginInvoke(d, new object[]
             {
-                inbuffer
+                inbuffer.Clone()
             });
         }
 
