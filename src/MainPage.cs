@@ -14,7 +14,7 @@ namespace DWL5500XY_Calibrations_Program
 
 
         //Creates delegate of Text.
-        private delegate void SetTextDeleg(byte[] text);
+        private delegate void SetTextDeleg(byte[] frame);
 
 
         //Defines the outbuffer.
@@ -148,11 +148,7 @@ namespace DWL5500XY_Calibrations_Program
                 n += ComPort_RS232.Read(inbuffer, n, inbuffer.Length - n);
             // The read runs on the serial port's thread. The labels must be updated on the UI
             // thread, so a copy of the frame is posted there with BeginInvoke.
-            MainPage.SetTextDeleg d = new MainPage.SetTextDeleg(si_DataReceived);
-            this.BeginInvoke(d, new object[]
-            {
-                inbuffer.Clone()
-            });
+            BeginInvoke(new SetTextDeleg(si_DataReceived), inbuffer.Clone());
         }
 
         //Taking the action which data is been received.
