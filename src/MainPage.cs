@@ -74,8 +74,7 @@ namespace DWL5500XY_Calibrations_Program
             // Detect COM port and runs loop.
             string[] ports = SerialPort.GetPortNames();
 
-            int count = ports.Count();
-            for (int i = 0; i < count; i++)
+            for (int i = 0; i < ports.Length; i++)
             {
                 // Ports are listed once at load. A port plugged in later is not shown until the
                 // form is reopened.
