@@ -689,7 +689,7 @@ namespace DWL5500XY_Calibrations_Program
         	this.Controls.Add(this.Setting);
         	this.Name = "MainPage";
         	this.Text = "DWL5500XY Calibrations";
-        	this.Load += new System.EventHandler(this.Form1_Load);
+        	this.Load += new System.EventHandler(this.MainPage_Load);
         	this.groupBox1.ResumeLayout(false);
         	this.groupBox2.ResumeLayout(false);
         	this.groupBox2.PerformLayout();

@@ -68,8 +68,8 @@ namespace DWL5500XY_Calibrations_Program
         }        
         
 
-        //Takes the Action when MainUI is loaded.
-        void Form1_Load(object sender, EventArgs e)
+        //Takes the Action when MainPage is loaded.
+        void MainPage_Load(object sender, EventArgs e)
         {
             // Detect COM port and runs loop.
             string[] ports = SerialPort.GetPortNames();
