@@ -231,7 +231,7 @@ namespace DWL5500XY_Calibrations_Program
                             // The index is a 16-bit little-endian value from bytes 7 and 8. For
                             // example, 7=0x2C and 8=0x01 give 300.
                             int act_index = (inbuffer[8] << 8) + inbuffer[7];
-                            float acc_val = (float)(act_count) / 1000;
+                            float acc_val = (float)act_count / 1000;
 
                             // Byte 11 reports whether capture is running. ACCStart mirrors it, so
                             // the Start button sends the opposite command on the next click.
