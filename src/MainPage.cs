@@ -403,7 +403,6 @@ namespace DWL5500XY_Calibrations_Program
                 
                 // Sets 1'st two byte of the transmit array to 0x00 and 0x01 as instructed by the programming modul.
                 outbuffer[0] = 0x00;
-                // Bytes 0 and 1 are fixed at 0x00 and 0x01 in every frame sent.
                 outbuffer[1] = 0x01;
 
             tab_DeviceScreen.Visible = true;
