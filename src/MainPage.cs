@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace DWL5500XY_Calibrations_Program
